@@ -169,11 +169,11 @@ namespace line_up_calculator
             float noise_thr = 200;
 
             // With append checked, each plot goes into the next subset and earlier curves stay on
-            // screen. When the counter reaches max_num_curve it restarts at 0 and overwrites the
+            // screen. After the last subset, max_num_curve - 1, it restarts at 0 and overwrites the
             // oldest curve. Unchecked, the current subset is overwritten.
             if (chkBox_append_crv.Checked)
             {
-                if (curve_idx < max_num_curve) curve_idx++;
+                if (curve_idx < max_num_curve - 1) curve_idx++;
                 else curve_idx = 0;
             }
 

@@ -98,6 +98,29 @@ namespace line_up_calculator.Tests
         }
 
         [Fact]
+        public void Append_curve_fills_subsets_1_to_7_then_wraps_to_0()
+        {
+            using (var form = ShowForm())
+            {
+                Find<CheckBox>(form, "chkBox_append_crv").Checked = true;
+                var rxBB_gain = Find<ComboBox>(form, "cbBox_rev_rxBB_gain");
+                for (int click = 0; click < 8; click++)
+                {
+                    rxBB_gain.SelectedIndex = click;
+                    Find<Button>(form, "btn_rev_plot").PerformClick();
+                }
+
+                // Each curve ends at 54 dB plus its RXBB gain of 2 dB a step.
+                PeData gain = Find<Pesgo>(form, "plotGain").PeData;
+                int[] subset_of_click = { 1, 2, 3, 4, 5, 6, 7, 0 };
+                for (int click = 0; click < 8; click++)
+                {
+                    Assert.Equal(54 + 2 * click, gain.Y[subset_of_click[click], 29]);
+                }
+            }
+        }
+
+        [Fact]
         public void Rx_data_cascades_gain_noise_figure_and_IIP3_over_the_stages()
         {
             new rx_data();
