@@ -130,8 +130,9 @@ namespace line_up_calculator
 
         }
         /// <summary>
-        /// Zeroes subsets 0 to curve_idx on all three charts. curve_idx itself is left as is, so
-        /// the next appended curve goes after the cleared ones.
+        /// Empties subsets 0 to curve_idx on all three charts: X is zeroed and Y set to NullDataValue,
+        /// so nothing of them is drawn. curve_idx itself is left as is, so the next appended curve
+        /// goes after the cleared ones.
         /// </summary>
         void clear_plots()
         {
@@ -140,18 +141,18 @@ namespace line_up_calculator
                 for (int j = 0; j < plotGain.PeData.X.Length(); j++)
                 {
                     plotGain.PeData.X[curve_num, j] = 0;
-                    plotGain.PeData.Y[curve_num, j] = 0;
+                    plotGain.PeData.Y[curve_num, j] = plotGain.PeData.NullDataValue;
                 }
 
                 for (int j = 0; j < plotNoise.PeData.X.Length(); j++)
                 {
                     plotNoise.PeData.X[curve_num, j] = 0;
-                    plotNoise.PeData.Y[curve_num, j] = 0;
+                    plotNoise.PeData.Y[curve_num, j] = plotNoise.PeData.NullDataValue;
                 }
                 for (int j = 0; j < plotIP3.PeData.X.Length(); j++)
                 {
                     plotIP3.PeData.X[curve_num, j] = 0;
-                    plotIP3.PeData.Y[curve_num, j] = 0;
+                    plotIP3.PeData.Y[curve_num, j] = plotIP3.PeData.NullDataValue;
                 }
             }
             plotIP3.Refresh();

@@ -77,7 +77,7 @@ namespace line_up_calculator.Tests
         }
 
         [Fact]
-        public void Clear_plots_zeroes_the_curve_on_all_three_charts()
+        public void Clear_plots_empties_the_curve_on_all_three_charts()
         {
             using (var form = ShowForm())
             {
@@ -91,7 +91,7 @@ namespace line_up_calculator.Tests
                     for (int i = 0; i < data.Points; i++)
                     {
                         Assert.Equal(0, data.X[0, i]);
-                        Assert.Equal(0, data.Y[0, i]);
+                        Assert.Equal(data.NullDataValue, data.Y[0, i]);
                     }
                 }
             }
