@@ -217,6 +217,12 @@ namespace line_up_calculator
                     i = plotGain.PeData.Points;
                 }
             }
+            // The points past the curve's end are set to NullDataValue, so nothing is left of a
+            // longer curve that this subset held before.
+            for (int i = valid_data_cnt; i < plotGain.PeData.Points; i++)
+            {
+                plotGain.PeData.Y[curve_idx, i] = plotGain.PeData.NullDataValue;
+            }
 
 
             plotGain.Refresh();
@@ -240,6 +246,10 @@ namespace line_up_calculator
                 plotNoise.PeData.X[curve_idx, i] = (float)my_dataProc_receiver.noise_plot_data[i].X;
                 plotNoise.PeData.Y[curve_idx, i] = (float)my_dataProc_receiver.noise_plot_data[i].Y;
             }
+            for (int i = valid_data_cnt; i < plotNoise.PeData.Points; i++)
+            {
+                plotNoise.PeData.Y[curve_idx, i] = plotNoise.PeData.NullDataValue;
+            }
             plotNoise.Refresh();
 
             //------------------------------------------------------------
@@ -258,6 +268,10 @@ namespace line_up_calculator
             {
                 plotIP3.PeData.X[curve_idx, i] = (float)my_dataProc_receiver.ip3_plot_data[i].X;
                 plotIP3.PeData.Y[curve_idx, i] = (float)my_dataProc_receiver.ip3_plot_data[i].Y;
+            }
+            for (int i = valid_data_cnt; i < plotIP3.PeData.Points; i++)
+            {
+                plotIP3.PeData.Y[curve_idx, i] = plotIP3.PeData.NullDataValue;
             }
             plotIP3.Refresh();
 
