@@ -339,6 +339,7 @@ namespace line_up_calculator
             // 
             // cbBox_rev_rxBB_gain
             // 
+            this.cbBox_rev_rxBB_gain.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbBox_rev_rxBB_gain.FormattingEnabled = true;
             this.cbBox_rev_rxBB_gain.Items.AddRange(new object[] {
             "0",
@@ -373,6 +374,7 @@ namespace line_up_calculator
             // 
             // cbBox_rev_LNA_att
             // 
+            this.cbBox_rev_LNA_att.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbBox_rev_LNA_att.FormattingEnabled = true;
             this.cbBox_rev_LNA_att.Items.AddRange(new object[] {
             "0",
