@@ -57,7 +57,7 @@ namespace line_up_calculator
 		public dataProc_receiver()
 		{
 			this.m_plot_title = "Receiver";
-			rx_data temp_rx_data = new rx_data();
+			new rx_data();
 		}
 
 		public void create_gain_plot_data(int rev_LNA_att, bool b_external_filter,int att_3db_idx, int rev_rxBB_gain)
