@@ -74,7 +74,7 @@ namespace line_up_calculator
 			else
 				int_external_filter = 0;
 
-			for(int i=0;i<30;i++)
+			for(int i=0;i<rx_data.num_VAGC_steps;i++)
 			{
 				// Gain steps are spaced 50 apart, so X runs from 0 to 1450 over the 30 entries.
 				temp_point.X = (i*50);
@@ -103,7 +103,7 @@ namespace line_up_calculator
 			else
 				int_external_filter = 0;
 
-			for(int i=0;i<30;i++)
+			for(int i=0;i<rx_data.num_VAGC_steps;i++)
 			{
 				// X comes from the gain table at the same step i, so each noise value is plotted
 				// against the gain it belongs to.
@@ -133,7 +133,7 @@ namespace line_up_calculator
 			else
 				int_external_filter = 0;
 
-			for(int i=0;i<30;i++)
+			for(int i=0;i<rx_data.num_VAGC_steps;i++)
 			{
 				// IP3 is paired with gain by the shared step index, as in the noise plot.
 				temp_point.X = line_up_calculator.rx_gain_plot_data.rx_gain_data[0,0,0,rev_LNA_att,

@@ -14,7 +14,7 @@ namespace line_up_calculator
 
 		const int num_LNA_att = 10;		// "0" to "18" dB in 2 dB steps
 		const int num_rxBB_gain = 13;	// "0" to "24" dB in 2 dB steps
-		const int num_VAGC_steps = 30;	// 50 mV apart
+		public const int num_VAGC_steps = 30;	// 50 mV apart
 
 		public rx_data()
 		{
