@@ -180,13 +180,13 @@ namespace line_up_calculator
 
             // These are list positions, not the values shown. For example, index 3 in the LNA list
             // is the "6" dB entry.
-            int lna_gain_setting = cbBox_rev_LNA_att.SelectedIndex;
+            int lna_att_setting = cbBox_rev_LNA_att.SelectedIndex;
             int rxBB_gain_setting = cbBox_rev_rxBB_gain.SelectedIndex;
-            bool b_3_SAW = chkBox_external_filter.Checked;
+            bool b_external_filter = chkBox_external_filter.Checked;
             // The data methods take this flag as an int, 1 or 0, not as a bool.
             int enable_3db_att = chkBox_3db_att_enable.Checked ? 1 : 0;
 
-            my_dataProc_receiver.create_gain_plot_data(lna_gain_setting, b_3_SAW, enable_3db_att, rxBB_gain_setting);
+            my_dataProc_receiver.create_gain_plot_data(lna_att_setting, b_external_filter, enable_3db_att, rxBB_gain_setting);
 
             plotGain.PeString.MainTitle = "Receiver Gain Plot";
 
@@ -228,7 +228,7 @@ namespace line_up_calculator
             plotGain.Refresh();
 
             //------------------------------------------------
-            my_dataProc_receiver.create_noise_plot_data(lna_gain_setting, b_3_SAW, enable_3db_att, rxBB_gain_setting);
+            my_dataProc_receiver.create_noise_plot_data(lna_att_setting, b_external_filter, enable_3db_att, rxBB_gain_setting);
 
             plotNoise.PeString.MainTitle = "Receiver Noise Plot";
 
@@ -254,7 +254,7 @@ namespace line_up_calculator
 
             //------------------------------------------------------------
 
-            my_dataProc_receiver.create_ip3_plot_data(lna_gain_setting, b_3_SAW, enable_3db_att, rxBB_gain_setting);
+            my_dataProc_receiver.create_ip3_plot_data(lna_att_setting, b_external_filter, enable_3db_att, rxBB_gain_setting);
 
             plotIP3.PeString.MainTitle = "Receiver IP3 Plot";
 
